@@ -22,8 +22,8 @@ namespace Rendario.Applications.Perseus.DispatcherServiceClient.Tests {
         public void EachDebugFlagIsSetAndReadOnItsOwn() {
             System.Action<bool>[] setters = { this.client.SetDebugRegistration, this.client.SetDebugStitching, this.client.SetDebugOptimization, this.client.SetDebugPyramids };
             System.Func<bool>[] getters = { this.client.GetDebugRegistration, this.client.GetDebugStitching, this.client.GetDebugOptimization, this.client.GetDebugPyramids };
-            bool[] expected = new bool[4];
-            for (int i = 0; i < 4; i++) {
+            bool[] expected = new bool[setters.Length];
+            for (int i = 0; i < setters.Length; i++) {
                 foreach (bool value in new bool[] { true, false }) {
                     setters[i](value);
                     expected[i] = value;
